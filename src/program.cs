@@ -21,6 +21,6 @@ namespace a
         }
         #endregion
 
-        public static Pchp.Core.PhpValue IncludeValue(Pchp.Core.Context @__ctx, Pchp.Core.PhpArray @__locals, object @this, System.RuntimeTypeHandle @__self) => (Pchp.Core.PhpValue)Include(@__ctx, @__locals, @this, @__self);
+        public static Pchp.Core.PhpValue IncludeValue(Pchp.Core.Context @__ctx, Pchp.Core.PhpArray @__locals, object @this, System.RuntimeTypeHandle @__self) => Include(@__ctx, @__locals, @this, @__self);
     }
 }
